@@ -368,5 +368,561 @@ namespace Module.DAO
 			entity.DiemPhanPhoi = null;
 		}
 	}
+
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.ThuocTinhDiem")]
+	public class ThuocTinhDiem : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		private string _MaDiem;
+		private string _MaThuocTinh;
+		private EntityRef<DiemPhanPhoi> _DiemPhanPhoi;
+
+		public event PropertyChangingEventHandler PropertyChanging;
+		public event PropertyChangedEventHandler PropertyChanged;
+		public ThuocTinhDiem()
+		{
+			this._DiemPhanPhoi = default(EntityRef<DiemPhanPhoi>);
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaDiem", DbType="NVarChar(200) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string MaDiem
+		{
+			get
+			{
+				return this._MaDiem;
+			}
+			set
+			{
+				if ((this._MaDiem != value))
+				{
+					this.SendPropertyChanging();
+					this._MaDiem = value;
+					this.SendPropertyChanged("MaDiem");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaThuocTinh", DbType="NVarChar(200) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string MaThuocTinh
+		{
+			get
+			{
+				return this._MaThuocTinh;
+			}
+			set
+			{
+				if ((this._MaThuocTinh != value))
+				{
+					this.SendPropertyChanging();
+					this._MaThuocTinh = value;
+					this.SendPropertyChanged("MaThuocTinh");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="DiemPhanPhoi_ThuocTinhDiem", Storage="_DiemPhanPhoi", ThisKey="MaDiem", OtherKey="MaDiem", IsForeignKey=true)]
+		public DiemPhanPhoi DiemPhanPhoi
+		{
+			get
+			{
+				return this._DiemPhanPhoi.Entity;
+			}
+			set
+			{
+				DiemPhanPhoi previousValue = this._DiemPhanPhoi.Entity;
+				if (((previousValue != value) 
+							|| (this._DiemPhanPhoi.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._DiemPhanPhoi.Entity = null;
+						previousValue.ThuocTinhDiems.Remove(this);
+					}
+					this._DiemPhanPhoi.Entity = value;
+					if ((value != null))
+					{
+						value.ThuocTinhDiems.Add(this);
+						this._MaDiem = value.MaDiem;
+					}
+					else
+					{
+						this._MaDiem = default(string);
+					}
+					this.SendPropertyChanged("DiemPhanPhoi");
+				}
+			}
+		}
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Cho_ThongTin")]
+	public class Cho_ThongTin : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		private string _Ma_Cho;
+		private int _nam_set;
+		private string _Cho_Tinh;
+		private string _Khu_Vuc_Kinh_Te;
+		private string _Cho_Huyen;
+		private string _Cho_Xa;
+		private string _Cho_Hang;
+		private string _LoaiHinh;
+		private string _ThoiGianHd;
+		private string _PhamViHd;
+		private string _DonViQl;
+		private string _QuyDinhVSATTP;
+
+		public event PropertyChangingEventHandler PropertyChanging;
+		public event PropertyChangedEventHandler PropertyChanged;
+		public Cho_ThongTin()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Ma_Cho", DbType="NVarChar(50) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string Ma_Cho
+		{
+			get
+			{
+				return this._Ma_Cho;
+			}
+			set
+			{
+				if ((this._Ma_Cho != value))
+				{
+					this.SendPropertyChanging();
+					this._Ma_Cho = value;
+					this.SendPropertyChanged("Ma_Cho");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_nam_set", DbType="Int NOT NULL", IsPrimaryKey=true)]
+		public int nam_set
+		{
+			get
+			{
+				return this._nam_set;
+			}
+			set
+			{
+				if ((this._nam_set != value))
+				{
+					this.SendPropertyChanging();
+					this._nam_set = value;
+					this.SendPropertyChanged("nam_set");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cho_Tinh", DbType="NVarChar(50)")]
+		public string Cho_Tinh
+		{
+			get
+			{
+				return this._Cho_Tinh;
+			}
+			set
+			{
+				if ((this._Cho_Tinh != value))
+				{
+					this.SendPropertyChanging();
+					this._Cho_Tinh = value;
+					this.SendPropertyChanged("Cho_Tinh");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Khu_Vuc_Kinh_Te", DbType="NVarChar(50)")]
+		public string Khu_Vuc_Kinh_Te
+		{
+			get
+			{
+				return this._Khu_Vuc_Kinh_Te;
+			}
+			set
+			{
+				if ((this._Khu_Vuc_Kinh_Te != value))
+				{
+					this.SendPropertyChanging();
+					this._Khu_Vuc_Kinh_Te = value;
+					this.SendPropertyChanged("Khu_Vuc_Kinh_Te");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cho_Huyen", DbType="NVarChar(50)")]
+		public string Cho_Huyen
+		{
+			get
+			{
+				return this._Cho_Huyen;
+			}
+			set
+			{
+				if ((this._Cho_Huyen != value))
+				{
+					this.SendPropertyChanging();
+					this._Cho_Huyen = value;
+					this.SendPropertyChanged("Cho_Huyen");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cho_Xa", DbType="NVarChar(50)")]
+		public string Cho_Xa
+		{
+			get
+			{
+				return this._Cho_Xa;
+			}
+			set
+			{
+				if ((this._Cho_Xa != value))
+				{
+					this.SendPropertyChanging();
+					this._Cho_Xa = value;
+					this.SendPropertyChanged("Cho_Xa");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Cho_Hang", DbType="NVarChar(50)")]
+		public string Cho_Hang
+		{
+			get
+			{
+				return this._Cho_Hang;
+			}
+			set
+			{
+				if ((this._Cho_Hang != value))
+				{
+					this.SendPropertyChanging();
+					this._Cho_Hang = value;
+					this.SendPropertyChanged("Cho_Hang");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LoaiHinh", DbType="NVarChar(50)")]
+		public string LoaiHinh
+		{
+			get
+			{
+				return this._LoaiHinh;
+			}
+			set
+			{
+				if ((this._LoaiHinh != value))
+				{
+					this.SendPropertyChanging();
+					this._LoaiHinh = value;
+					this.SendPropertyChanged("LoaiHinh");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ThoiGianHd", DbType="NVarChar(50)")]
+		public string ThoiGianHd
+		{
+			get
+			{
+				return this._ThoiGianHd;
+			}
+			set
+			{
+				if ((this._ThoiGianHd != value))
+				{
+					this.SendPropertyChanging();
+					this._ThoiGianHd = value;
+					this.SendPropertyChanged("ThoiGianHd");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PhamViHd", DbType="NVarChar(50)")]
+		public string PhamViHd
+		{
+			get
+			{
+				return this._PhamViHd;
+			}
+			set
+			{
+				if ((this._PhamViHd != value))
+				{
+					this.SendPropertyChanging();
+					this._PhamViHd = value;
+					this.SendPropertyChanged("PhamViHd");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DonViQl", DbType="NVarChar(50)")]
+		public string DonViQl
+		{
+			get
+			{
+				return this._DonViQl;
+			}
+			set
+			{
+				if ((this._DonViQl != value))
+				{
+					this.SendPropertyChanging();
+					this._DonViQl = value;
+					this.SendPropertyChanged("DonViQl");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_QuyDinhVSATTP", DbType="NVarChar(50)")]
+		public string QuyDinhVSATTP
+		{
+			get
+			{
+				return this._QuyDinhVSATTP;
+			}
+			set
+			{
+				if ((this._QuyDinhVSATTP != value))
+				{
+					this.SendPropertyChanging();
+					this._QuyDinhVSATTP = value;
+					this.SendPropertyChanged("QuyDinhVSATTP");
+				}
+			}
+		}
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.province")]
+	public class province : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		private string _Code2004;
+		private string _Name;
+
+		public event PropertyChangingEventHandler PropertyChanging;
+		public event PropertyChangedEventHandler PropertyChanged;
+		public province()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code2004", DbType="VarChar(10) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string Code2004
+		{
+			get
+			{
+				return this._Code2004;
+			}
+			set
+			{
+				if ((this._Code2004 != value))
+				{
+					this.SendPropertyChanging();
+					this._Code2004 = value;
+					this.SendPropertyChanged("Code2004");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Name", DbType="NVarChar(200)")]
+		public string Name
+		{
+			get
+			{
+				return this._Name;
+			}
+			set
+			{
+				if ((this._Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Name = value;
+					this.SendPropertyChanged("Name");
+				}
+			}
+		}
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.district")]
+	public class district : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		private string _Code2004;
+		private string _Name;
+
+		public event PropertyChangingEventHandler PropertyChanging;
+		public event PropertyChangedEventHandler PropertyChanged;
+		public district()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code2004", DbType="VarChar(10) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string Code2004
+		{
+			get
+			{
+				return this._Code2004;
+			}
+			set
+			{
+				if ((this._Code2004 != value))
+				{
+					this.SendPropertyChanging();
+					this._Code2004 = value;
+					this.SendPropertyChanged("Code2004");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Name", DbType="NVarChar(200)")]
+		public string Name
+		{
+			get
+			{
+				return this._Name;
+			}
+			set
+			{
+				if ((this._Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Name = value;
+					this.SendPropertyChanged("Name");
+				}
+			}
+		}
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.commune")]
+	public class commune : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		private string _Code2004;
+		private string _Name;
+
+		public event PropertyChangingEventHandler PropertyChanging;
+		public event PropertyChangedEventHandler PropertyChanged;
+		public commune()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code2004", DbType="VarChar(10) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string Code2004
+		{
+			get
+			{
+				return this._Code2004;
+			}
+			set
+			{
+				if ((this._Code2004 != value))
+				{
+					this.SendPropertyChanging();
+					this._Code2004 = value;
+					this.SendPropertyChanged("Code2004");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Name", DbType="NVarChar(200)")]
+		public string Name
+		{
+			get
+			{
+				return this._Name;
+			}
+			set
+			{
+				if ((this._Name != value))
+				{
+					this.SendPropertyChanging();
+					this._Name = value;
+					this.SendPropertyChanged("Name");
+				}
+			}
+		}
+
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
 }
 #pragma warning restore 1591
