@@ -191,13 +191,13 @@ namespace Module.Common
         }
 
         /// <summary>
-        /// Replace returns a new string that is discarded, so commas are not turned into points.
-        /// Acceptance depends on how double.TryParse treats the comma in the current culture.
+        /// Commas are turned into points before parsing, and the result is then read by
+        /// double.TryParse in the current culture.
         /// </summary>
         public bool isNotNullAndNumber(string s)
         {
             if (string.IsNullOrEmpty(s)) return false;
-            s.Replace(',', '.');
+            s = s.Replace(',', '.');
             double n;
             return double.TryParse(s, out n);
         }
