@@ -1,4 +1,3 @@
-using System.Configuration;
 using System.Linq;
 using Module.DAO;
 using Module.MODEL;
